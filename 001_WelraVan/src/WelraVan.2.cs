@@ -67,4 +67,10 @@ namespace WelraVan
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030010)]
         string xnMD5([In, Out, MarshalAs(UnmanagedType.BStr)] ref string sValue);
     }
+
+    public enum xn_eSystemMetrics
+    {
+        SM_CXSCREEN = 0,
+        SM_CYSCREEN = 1,
+    }
 }

@@ -48,6 +48,20 @@ namespace WelraVan
         void DialogClose();
     }
 
+    [ComEventInterfaceAttribute(typeof(__xnDialogs), typeof(__xnDialogs_EventProvider))]
+    [ComVisibleAttribute(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface __xnDialogs_Event
+    {
+        event __xnDialogs_WMCommandEventHandler WMCommand;
+        event __xnDialogs_InitDialogEventHandler InitDialog;
+        event __xnDialogs_FileChangeEventHandler FileChange;
+        event __xnDialogs_FolderChangeEventHandler FolderChange;
+        event __xnDialogs_DialogOKEventHandler DialogOK;
+        event __xnDialogs_TypeChangeEventHandler TypeChange;
+        event __xnDialogs_DialogCloseEventHandler DialogClose;
+    }
+
     /// <summary>
     /// Helper class containing all events that need to be hooked up to
     /// private sink class.
@@ -596,6 +610,48 @@ namespace WelraVan
             }
         }
         
+        event __xnDialogs_WMCommandEventHandler __xnDialogs_Event.WMCommand
+        {
+            add { add_WMCommand(value); }
+            remove { remove_WMCommand(value); }
+        }
+        
+        event __xnDialogs_InitDialogEventHandler __xnDialogs_Event.InitDialog
+        {
+            add { add_InitDialog(value); }
+            remove { remove_InitDialog(value); }
+        }
+        
+        event __xnDialogs_FileChangeEventHandler __xnDialogs_Event.FileChange
+        {
+            add { add_FileChange(value); }
+            remove { remove_FileChange(value); }
+        }
+        
+        event __xnDialogs_FolderChangeEventHandler __xnDialogs_Event.FolderChange
+        {
+            add { add_FolderChange(value); }
+            remove { remove_FolderChange(value); }
+        }
+        
+        event __xnDialogs_DialogOKEventHandler __xnDialogs_Event.DialogOK
+        {
+            add { add_DialogOK(value); }
+            remove { remove_DialogOK(value); }
+        }
+        
+        event __xnDialogs_TypeChangeEventHandler __xnDialogs_Event.TypeChange
+        {
+            add { add_TypeChange(value); }
+            remove { remove_TypeChange(value); }
+        }
+        
+        event __xnDialogs_DialogCloseEventHandler __xnDialogs_Event.DialogClose
+        {
+            add { add_DialogClose(value); }
+            remove { remove_DialogClose(value); }
+        }
+        
         /// <summary>
         /// The container must implement IConnectionPointContainer; otherwise the cast throws
         /// InvalidCastException here, before any handler is added.
@@ -741,6 +797,14 @@ namespace WelraVan
         void OnTimer();
     }
 
+    [ComEventInterfaceAttribute(typeof(__xnTimer), typeof(__xnTimer_EventProvider))]
+    [ComVisibleAttribute(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface __xnTimer_Event
+    {
+        event __xnTimer_OnTimerEventHandler OnTimer;
+    }
+
     /// <summary>
     /// Helper class containing all events that need to be hooked up to
     /// private sink class.
@@ -848,6 +912,12 @@ namespace WelraVan
             {
                 System.Threading.Monitor.Exit(this);
             }
+        }
+        
+        event __xnTimer_OnTimerEventHandler __xnTimer_Event.OnTimer
+        {
+            add { add_OnTimer(value); }
+            remove { remove_OnTimer(value); }
         }
         
         public __xnTimer_EventProvider(object container)

@@ -106,6 +106,41 @@ namespace NorvoRa
             }
         }
 
+        event __xnErrors_OnErrorEventHandler __xnErrors_Event.OnError
+        {
+            add { add_OnError(value); }
+            remove { remove_OnError(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every sink still advised and releases the connection point. Called from
+        /// Dispose; like a finalizer it never throws.
+        /// </summary>
+        public void Finalize()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (__xnErrors_SinkHelper helper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
         /// <summary>
         /// The container must implement IConnectionPointContainer, or the cast throws here rather
         /// than at the first subscription.

@@ -11,6 +11,7 @@ namespace NorvoRa
     /// Lets .NET code write new xnErrors(), which creates xnErrorsClass. It shares the GUID of
     /// _xnErrors.
     /// </summary>
+    [ComImport]
     [CoClass(typeof(xnErrorsClass))]
     [Guid("A4DD1924-B85A-4F8E-80F4-7D8BB06C985F")]
     public interface xnErrors : _xnErrors, __xnErrors_Event

@@ -44,5 +44,8 @@ namespace NorvoRa
         [DispId(1610809372)]
         public extern virtual void Finalize();
 
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern virtual event __xnErrors_OnErrorEventHandler OnError;
+
     }
 }
