@@ -8,7 +8,7 @@ namespace WelraVan
     /// GUID and dispatch IDs must match the registered type library. Members bind by declaration
     /// order as well as DispId, so don't reorder or insert members.
     /// </summary>
-    [ComImport, Guid("66FDB18B-B08E-4F3F-AEDB-55C99D4CAC4D"), TypeLibType(0x10d0)]
+    [ComImport, Guid("66FDB18B-B08E-4F3F-AEDB-55C99D4CAC4D"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _xnGuiXP
     {
         [return: MarshalAs(UnmanagedType.BStr)]
@@ -57,7 +57,7 @@ namespace WelraVan
         void xnUnlockWindow();
     }
 
-    [ComImport, Guid("4951BBEF-34E4-4518-9B1F-98BD17C2377E"), TypeLibType(0x10d0)]
+    [ComImport, Guid("4951BBEF-34E4-4518-9B1F-98BD17C2377E"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _xnMD5
     {
         /// <summary>

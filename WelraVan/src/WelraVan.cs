@@ -11,7 +11,7 @@ namespace WelraVan
     [GuidAttribute("4F3B0028-4180-4051-BE5E-D222473097B5")]
     [ComImport()]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(((short)(4240)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface __xnDialogs
     {
         /// <summary>
@@ -20,31 +20,31 @@ namespace WelraVan
         /// the wrong method.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispIdAttribute(((int)(1)))]
+        [DispIdAttribute(1)]
         void WMCommand(int hDlg, ref int wParam, ref int lParam);
         
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispIdAttribute(((int)(2)))]
+        [DispIdAttribute(2)]
         void InitDialog(int hDlg);
         
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispIdAttribute(((int)(3)))]
+        [DispIdAttribute(3)]
         void FileChange(int hDlg);
         
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispIdAttribute(((int)(4)))]
+        [DispIdAttribute(4)]
         void FolderChange(int hDlg);
         
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispIdAttribute(((int)(5)))]
+        [DispIdAttribute(5)]
         void DialogOK(ref bool bCancel);
         
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispIdAttribute(((int)(6)))]
+        [DispIdAttribute(6)]
         void TypeChange(int hDlg);
         
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispIdAttribute(((int)(7)))]
+        [DispIdAttribute(7)]
         void DialogClose();
     }
 
@@ -786,14 +786,14 @@ namespace WelraVan
     [GuidAttribute("4A6AC1A6-ED93-4837-89A2-F577091D6D50")]
     [ComImport()]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(((short)(4240)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface __xnTimer
     {
         /// <summary>
         /// The DispId must stay 1 so that the component's timer event reaches OnTimer.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispIdAttribute(((int)(1)))]
+        [DispIdAttribute(1)]
         void OnTimer();
     }
 
