@@ -26,14 +26,11 @@ namespace NorvoRa
         /// </summary>
         private void Init()
         {
-            IConnectionPoint pConnectionPoint = null;
             // This ID must name the outgoing __xnErrors interface. Otherwise FindConnectionPoint
             // finds nothing matching the sinks advised below.
-            Guid tmpGUID = new Guid(new byte[] { 0xd7,0x3f,0x6d,0xc0,0xed,0x48,0xfc,0x4c,0xaa,0xaa,0x29,0xf6,0xa7,0xbc,0x25,0x10 } /* {C06D3FD7-48ED-4CFC-AAAA-29F6A7BC2510} */);
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out pConnectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)pConnectionPoint;
+            Guid riid = typeof(__xnErrors).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref riid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
-            return;
         }
 
         /// <summary>
@@ -51,11 +48,9 @@ namespace NorvoRa
                 }
 
                 __xnErrors_SinkHelper eventSink = new __xnErrors_SinkHelper();
-                Int32 iCookie = 0;
                 // Advise runs before the delegate and list entry are set. If it throws, no
                 // half-registered sink is left in the list.
-                m_ConnectionPoint.Advise(eventSink, out iCookie);
-                eventSink.m_dwCookie = iCookie;
+                m_ConnectionPoint.Advise(eventSink, out eventSink.m_dwCookie);
                 eventSink.m_OnErrorDelegate = handler;
                 m_aEventSinkHelpers.Add(eventSink);
             }

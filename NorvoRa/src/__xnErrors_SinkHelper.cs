@@ -36,9 +36,7 @@ namespace NorvoRa
             if (m_OnErrorDelegate != null)
             {
                 m_OnErrorDelegate(ErrNumber, ErrDescription, ErrSource, ErrHelpFile, ErrHelpContext, LastDllError);
-                return;
             }
-
         }
     }
 }

@@ -179,16 +179,13 @@ namespace WelraVan
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pp;
-            // The connection point is located by this byte array, which must stay equal to the
-            // Guid attribute on __xnDialogs; if the two differ, FindConnectionPoint cannot return
-            // the dialog event interface.
-            System.Guid g = new System.Guid(new byte[] { ((byte)(40)), ((byte)(0)), ((byte)(59)), ((byte)(79)), ((byte)(128)), ((byte)(65)), ((byte)(81)), ((byte)(64)), ((byte)(190)), ((byte)(94)), ((byte)(210)), ((byte)(34)), ((byte)(71)), ((byte)(48)), ((byte)(151)), ((byte)(181)) });
+            // The connection point is located by the Guid attribute on __xnDialogs, the dialog
+            // event interface.
+            System.Guid riid = typeof(__xnDialogs).GUID;
             // The out parameter can come back null without an exception if the container has no
             // matching point, and the Advise call that follows would then fail with a null
             // reference.
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out pp);
-            m_ConnectionPoint = pp;
+            m_ConnectionPointContainer.FindConnectionPoint(ref riid, out m_ConnectionPoint);
             // The helper list is created together with the connection point, so the two are always
             // both null or both set; the remove methods rely on this when they test only the list.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -206,14 +203,11 @@ namespace WelraVan
                     Init();
                 }
                 __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
-                int pdw = 0;
                 // Each add advises a new sink, so the component calls every sink separately. A
                 // handler added twice runs twice for each event, and each sink has its own cookie
-                // for Unadvise.
-                m_ConnectionPoint.Advise(sinkHelper, out pdw);
-                // The cookie must be stored before the helper joins the list, because remove
-                // passes it to Unadvise; a zero cookie here means Advise did not complete.
-                sinkHelper.m_dwCookie = pdw;
+                // for Unadvise. The cookie is stored on the helper before it joins the list,
+                // because remove passes it to Unadvise.
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 // The delegate is set after Advise, so an event raised by the component in between
                 // reaches a sink with a null delegate and is dropped, not thrown.
                 sinkHelper.m_WMCommandDelegate = handler;
@@ -284,9 +278,7 @@ namespace WelraVan
                     Init();
                 }
                 __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
-                int pdw = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out pdw);
-                sinkHelper.m_dwCookie = pdw;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_InitDialogDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -340,9 +332,7 @@ namespace WelraVan
                     Init();
                 }
                 __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
-                int pdw = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out pdw);
-                sinkHelper.m_dwCookie = pdw;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_FileChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -396,9 +386,7 @@ namespace WelraVan
                     Init();
                 }
                 __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
-                int pdw = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out pdw);
-                sinkHelper.m_dwCookie = pdw;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_FolderChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -452,9 +440,7 @@ namespace WelraVan
                     Init();
                 }
                 __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
-                int pdw = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out pdw);
-                sinkHelper.m_dwCookie = pdw;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_DialogOKDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -508,9 +494,7 @@ namespace WelraVan
                     Init();
                 }
                 __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
-                int pdw = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out pdw);
-                sinkHelper.m_dwCookie = pdw;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_TypeChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -564,9 +548,7 @@ namespace WelraVan
                     Init();
                 }
                 __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
-                int pdw = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out pdw);
-                sinkHelper.m_dwCookie = pdw;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_DialogCloseDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -845,12 +827,9 @@ namespace WelraVan
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pp;
-            // These bytes must stay equal to the Guid attribute on __xnTimer so that
-            // FindConnectionPoint locates the timer event interface.
-            System.Guid g = new System.Guid(new byte[] { ((byte)(166)), ((byte)(193)), ((byte)(106)), ((byte)(74)), ((byte)(147)), ((byte)(237)), ((byte)(55)), ((byte)(72)), ((byte)(137)), ((byte)(162)), ((byte)(245)), ((byte)(119)), ((byte)(9)), ((byte)(29)), ((byte)(109)), ((byte)(80)) });
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out pp);
-            m_ConnectionPoint = pp;
+            // The Guid attribute on __xnTimer locates the timer event interface.
+            System.Guid riid = typeof(__xnTimer).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref riid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -866,9 +845,7 @@ namespace WelraVan
                     Init();
                 }
                 __xnTimer_SinkHelper sinkHelper = new __xnTimer_SinkHelper();
-                int pdw = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out pdw);
-                sinkHelper.m_dwCookie = pdw;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnTimerDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
